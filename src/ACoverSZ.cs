@@ -24,7 +24,7 @@ namespace ACover_sz
             LOGO,                       // logo
             FLOWER,                     // banner
         }
-        private static void clsoe()
+        private static void CloseAllLights()
         {
             for(int i=0;i<6;i++)
             {
@@ -45,7 +45,7 @@ namespace ACover_sz
             Driverif();
             // Every light is switched off first, so a light left out of this call never stays on
             // from a previous one.
-            clsoe();
+            CloseAllLights();
 
             for(int i=0;i<6;i++)
             {
@@ -53,7 +53,7 @@ namespace ACover_sz
                 {
                     
                     // Values other than 0, 1 or 2 match no case, so that light keeps the off state
-                    // set by clsoe.
+                    // set by CloseAllLights.
                     switch (x[i])
                     {
                          //灯亮
