@@ -4,7 +4,7 @@ namespace ACover_sz
     {
         private static ACoverIF.ACoverIF ACover1 = new ACoverIF.ACoverIF();
 
-        private static void Driverif()
+        private static void InitDriver()
         {
             // A failed Init only shows the message; execution continues and the light calls still
             // run.
@@ -42,7 +42,7 @@ namespace ACover_sz
         /// </summary>
         public static void ACoverSetLight(int[] x)
         {
-            Driverif();
+            InitDriver();
             // Every light is switched off first, so a light left out of this call never stays on
             // from a previous one.
             CloseAllLights();
