@@ -76,7 +76,7 @@ namespace ACover_sz
                 else
                 {
                     ACover1.EnableDefaultBehavior(true, 1.0);
-                    ACover1.LedLightCycle(1.0, i, 00, 10, 10, 10);
+                    ACover1.LedLightCycle(1.0, i, 0, 10, 10, 10);
                 }
             }
 
